@@ -1,0 +1,12 @@
+using System.Data;
+
+namespace JalviNo.eShop.PosModel.common
+{
+    public class TwoModelAndDataTableDto<T1,T2>
+    {
+        public T1 modOne { get; set; }
+        public T2 modTwo { get; set; }
+
+        public DataTable dataTable { get; set; }
+    }
+}

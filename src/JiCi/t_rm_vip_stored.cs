@@ -2,6 +2,7 @@ using System;
 
 namespace JalviNo.eShop.PosModel.JiCi
 {
+    [Serializable]
     public class t_rm_vip_stored
     {
         private string _sheet_no = "";

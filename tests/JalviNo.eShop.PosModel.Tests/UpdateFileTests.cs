@@ -38,6 +38,7 @@ namespace JalviNo.eShop.PosModel.Tests
             };
 
             Assert.Contains(File("PosModel.dll", "2", "srv/PosModel.dll", 5), local.FileLists);
+            Assert.Contains(File("PosModel.dll", "2", "srv/PosModel.dll", 5), new HashSet<UpdateFile>(local.FileLists));
         }
     }
 }

@@ -52,7 +52,7 @@ namespace JalviNo.eShop.PosModel.PosInit
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (this.Name ?? string.Empty).GetHashCode() ^ (this.LastVer ?? string.Empty).GetHashCode();
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Data;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
@@ -20,9 +19,7 @@ namespace JalviNo.eShop.PosModel.common
             using (var ms = new MemoryStream())
             {
                 bf.Serialize(ms, ds);
-                var date = ms.ToArray();
-                var result = Convert.ToBase64String(date);
-                return result;
+                return Convert.ToBase64String(ms.ToArray());
             }
         }
     }

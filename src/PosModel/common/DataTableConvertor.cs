@@ -19,9 +19,7 @@ namespace JalviNo.eShop.PosModel.common
             using (var ms = new MemoryStream())
             {
                 bf.Serialize(ms, dt);
-                var date = ms.ToArray();
-                var result = Convert.ToBase64String(date);
-                return result;
+                return Convert.ToBase64String(ms.ToArray());
             }
         }
     }
